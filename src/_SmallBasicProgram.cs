@@ -2,7 +2,7 @@ internal sealed class _SmallBasicProgram
 {
     private static Microsoft.SmallBasic.Library.Primitive num;
     private static Microsoft.SmallBasic.Library.Primitive rem;
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         while (true)
