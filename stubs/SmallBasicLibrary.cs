@@ -11,7 +11,7 @@ namespace Microsoft.SmallBasic.Library
 
         public static Primitive operator ==(Primitive left, Primitive right) => double.Parse(left.text) == double.Parse(right.text) ? "True" : "False";
 
-        public static Primitive operator !=(Primitive left, Primitive right) => double.Parse(left.text) != double.Parse(right.text) ? "True" : "False";
+        public static Primitive operator !=(Primitive left, Primitive right) => ConvertToBoolean(left == right) ? "False" : "True";
 
         public static bool ConvertToBoolean(Primitive primitive) => primitive.text == "True";
 
